@@ -1,0 +1,26 @@
+namespace Obdator.Core.Enum
+{
+    /// <summary>
+    /// 设备参数特性
+    /// </summary>
+    [System.Flags]
+    public enum DeviceParameterFlags : uint
+    {
+        /// <summary>
+        /// 无任何特性
+        /// </summary>
+        None = 0x0,
+        /// <summary>
+        /// UI可见
+        /// </summary>
+        UIVisisble = 0x1,
+        /// <summary>
+        /// 可以写入日志文件
+        /// </summary>
+        Loggable = 0x2,
+        /// <summary>
+        /// 日志文件仅用于调试的目的
+        /// </summary>
+        DebugLoggable = 0x4
+    }
+}
