@@ -66,9 +66,8 @@ namespace Obdator.Core.Engine
         {
             get
             {
-                // The JSON field ActionId carries ActionCode, not ActionId. Severity is written as
-                // its number: Low 0, Medium 1, High 2.
-                var eventLog = new { Title, Description, ActionId = ActionCode, Severity = (byte)Severity, Exception = this.Exception?.ToString() };
+                // Severity is written as its number: Low 0, Medium 1, High 2.
+                var eventLog = new { Title, Description, ActionId, Severity = (byte)Severity, Exception = this.Exception?.ToString() };
                 return JsonConvert.SerializeObject(eventLog);
             }
         }

@@ -21,6 +21,22 @@ namespace Obdator.Core.Enum
         /// <summary>
         /// 日志文件仅用于调试的目的
         /// </summary>
-        DebugLoggable = 0x4
+        DebugLoggable = 0x4,
+        /// <summary>
+        /// Can be read from the device
+        /// </summary>
+        CanRead = 0x8,
+        /// <summary>
+        /// Can be written to the device
+        /// </summary>
+        CanWrite = 0x10,
+        /// <summary>
+        /// A sensor reading
+        /// </summary>
+        Sensor = 0x20,
+        /// <summary>
+        /// A value of the device itself, not of a sensor
+        /// </summary>
+        Deviceonly = 0x40
     }
 }

@@ -31,15 +31,15 @@ namespace Obdator.Common.DataStructure
         public ObdatorIdentifier(string identifier)
         {
             var regex = new Regex(@"^[A-Z][<]\d{4,6}[|]([A-z]+)[>]$");
-            if (regex.IsMatch(identifier))
+            if (!regex.IsMatch(identifier))
             {
                 Id = 0;
                 Role = SystemComponentRole.None;
             }
             else
             {
-                // Throws when no '|' part follows, the number is not an integer, or the role name
-                // is not a SystemComponentRole member.
+                // Text that matches is parsed; throws when the role name is not a
+                // SystemComponentRole member.
                 Id = Convert.ToInt32(identifier.Substring(1).Trim('<', '>').Split('|')[0]);
                 Role = (SystemComponentRole) Enum.Parse(typeof(SystemComponentRole),
                     identifier.Substring(1).Trim('<', '>').Split('|')[1]);

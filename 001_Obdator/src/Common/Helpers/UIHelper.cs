@@ -155,8 +155,7 @@ namespace Obdator.Common.Helpers
 
                 using (var fsSource = new FileStream(filePath, FileMode.Open, FileAccess.Read))
                 {
-                    // The array is one byte longer than the file, so the last byte stays zero.
-                    var bytes = new byte[fsSource.Length + 1];
+                    var bytes = new byte[fsSource.Length];
                     fsSource.Read(bytes, 0, (int)fsSource.Length);
 
                     return bytes;
