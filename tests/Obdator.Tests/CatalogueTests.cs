@@ -38,5 +38,17 @@ namespace Obdator.Tests
             parameter.Unit = units.Single(i => i.Symbol == "Ft");
             Assert.Equal(6.56, (float)parameter.ActualUnitValue, 2);
         }
+
+        [Fact]
+        public void EveryKindHasOneDefaultUnit()
+        {
+            var kinds = ReflectionHelper.GetEnumMembersValueAttributeMap<SensorValueUnit, SensorUnitAttribute>()
+                .Values.GroupBy(i => i.SensorValueType);
+
+            foreach (var kind in kinds)
+            {
+                Assert.Single(kind, i => i.IsDefault);
+            }
+        }
     }
 }

@@ -283,7 +283,7 @@ namespace Obdator.Common.Enums.Control
         /// <summary>
         /// Dose rate is Sieverts Per Hour
         /// </summary>
-        [SensorUnit(SensorValueType.Radiation, "SievertPerHour", "Svh", false, 1, 0)]
+        [SensorUnit(SensorValueType.Radiation, "SievertPerHour", "Svh", true, 1, 0)]
         SVPerHour = 41,
         /// <summary>
         /// Unit of measurement of radiation dose is centi Sieverts per hour
