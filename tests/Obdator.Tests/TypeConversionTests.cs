@@ -45,5 +45,15 @@ namespace Obdator.Tests
             Assert.Equal(new byte[] { 4, 3, 2 }, source.GetBytes(1, 3, ByteOrder.LittleEndian));
             Assert.Equal(new byte[] { 1, 2, 3, 4, 5 }, source);
         }
+
+        [Fact]
+        public void SetBytesGrowsATooShortDestination()
+        {
+            var destination = new byte[] { 9, 9 };
+
+            Assert.Same(destination, destination.SetBytes(new byte[] { 1, 2, 3 }, 0, 0, 2));
+            Assert.Equal(new byte[] { 1, 2 }, destination);
+            Assert.Equal(new byte[] { 1, 1, 2, 3 }, destination.SetBytes(new byte[] { 1, 2, 3 }, 0, 1, 3));
+        }
     }
 }

@@ -165,7 +165,11 @@ namespace Obdator.Common.Extensions
             return int24;
         }
         
-        public static void SetBytes(this byte[] destination, byte[] source, int sourceoffset, int destoffset, int length)
+        /// <summary>
+        /// Returns the destination, or a copy of it resized to hold the bytes when it is too
+        /// small; use the returned array.
+        /// </summary>
+        public static byte[] SetBytes(this byte[] destination, byte[] source, int sourceoffset, int destoffset, int length)
         {
             try
             {
@@ -173,12 +177,14 @@ namespace Obdator.Common.Extensions
             }
             catch
             {
-                // If the destination array is smaller than the copy length, resize it. 
-                Array.Resize(ref destination, length);
+                // If the destination array is shorter than offset plus length, resize it.
+                Array.Resize(ref destination, destoffset + length);
 
                 // And copy.
                 Array.Copy(source, sourceoffset, destination, destoffset, length);
             }
+
+            return destination;
         }
 
         public static byte[] UInt16ToBytes(this ushort value, ByteOrder byteOrder)
