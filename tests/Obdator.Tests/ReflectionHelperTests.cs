@@ -165,6 +165,7 @@ namespace Obdator.Tests
             Assert.Equal(typeof(int[]), ReflectionHelper.ParseType("System.Int32[]"));
             Assert.Equal(typeof(List<string>), ReflectionHelper.ParseType("System.Collections.Generic.List[System.String]"));
             Assert.Equal(typeof(Queue<int>), ReflectionHelper.ParseType("System.Collections.Generic.Queue[System.Int32]"));
+            Assert.Equal(typeof(Tuple<int, string>), ReflectionHelper.ParseType("System.Tuple`2[System.Int32,System.String]"));
             Assert.Equal(typeof(FocusMode), ReflectionHelper.ParseType("Obdator.Common.Enums.Control.FocusMode"));
             Assert.Null(ReflectionHelper.ParseType("Obdator.Common.Missing"));
         }

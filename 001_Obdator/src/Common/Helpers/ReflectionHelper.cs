@@ -515,27 +515,27 @@ namespace Obdator.Common.Helpers {
 
 				switch (strs.Length) {
 					case 2:
-						return Tuple.Create<Type, Type>(ParseType(strs[0]), ParseType(strs[1])).GetType();
+						return typeof(Tuple<,>).MakeGenericType(ParseType(strs[0]), ParseType(strs[1]));
 
 					case 3:
-						return Tuple.Create<Type, Type, Type>(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2])).GetType();
+						return typeof(Tuple<,,>).MakeGenericType(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]));
 
 					case 4:
-						return Tuple.Create<Type, Type, Type, Type>(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3])).GetType();
+						return typeof(Tuple<,,,>).MakeGenericType(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3]));
 
 					case 5:
-						return Tuple.Create<Type, Type, Type, Type, Type>(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3]), ParseType(strs[4])).GetType();
+						return typeof(Tuple<,,,,>).MakeGenericType(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3]), ParseType(strs[4]));
 
 					case 6:
-						return Tuple.Create<Type, Type, Type, Type, Type, Type>(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3]), ParseType(strs[4]), ParseType(strs[5])).GetType();
+						return typeof(Tuple<,,,,,>).MakeGenericType(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3]), ParseType(strs[4]), ParseType(strs[5]));
 
 					case 7:
-						return Tuple.Create<Type, Type, Type, Type, Type, Type, Type>(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3]), ParseType(strs[4]), ParseType(strs[5]), ParseType(strs[6])).GetType();
+						return typeof(Tuple<,,,,,,>).MakeGenericType(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3]), ParseType(strs[4]), ParseType(strs[5]), ParseType(strs[6]));
 
 					// Eight or more parts land here and only the first eight are used. Fewer than
 					// two parts also land here and throw IndexOutOfRangeException.
 					default:
-						return Tuple.Create<Type, Type, Type, Type, Type, Type, Type, Type>(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3]), ParseType(strs[4]), ParseType(strs[5]), ParseType(strs[6]), ParseType(strs[7])).GetType();
+						return typeof(Tuple<,,,,,,,>).MakeGenericType(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3]), ParseType(strs[4]), ParseType(strs[5]), ParseType(strs[6]), ParseType(strs[7]));
 				}
 			}
 
