@@ -213,9 +213,11 @@ namespace Obdator.Common.Helpers
             var result = text;
             System.Drawing.Size textSize = TextRenderer.MeasureText(result, font, size, flags);
             // Each pass shortens the text and measures it again until it fits both width and
-            // height.
-            while (textSize.Width > size.Width || textSize.Height > size.Height)
+            // height, or until it can get no shorter than one character and the ellipsis.
+            string previous = null;
+            while ((textSize.Width > size.Width || textSize.Height > size.Height) && result != previous)
             {
+                previous = result;
                 // Cuts at the last whitespace and appends an ellipsis, so a word-wrapped text
                 // loses one word per pass.
                 var lastIndex = result.LastIndexOfAny(new[] { ' ', '\t', '\r', '\n' });
@@ -232,6 +234,7 @@ namespace Obdator.Common.Helpers
                 textSize = TextRenderer.MeasureText(result, font, size, flags);
             }
 
+            font.Dispose();
             return result;
         }
 
