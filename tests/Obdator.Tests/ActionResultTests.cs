@@ -6,7 +6,7 @@ using Xunit;
 namespace Obdator.Tests
 {
     /// <summary>
-    /// J4: results, errors and their senders.
+    /// Results, errors and their senders.
     /// </summary>
     public class ActionResultTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace Obdator.Tests
 {
     /// <summary>
-    /// J10: bit helpers on byte, ushort and uint.
+    /// Bit helpers on byte, ushort and uint.
     /// </summary>
     public class BitExtensionsTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Obdator.Tests
 {
     /// <summary>
-    /// J7: the device parameter and unit catalogue, joined as a caller joins it.
+    /// The device parameter and unit catalogue, joined as a caller joins it.
     /// </summary>
     public class CatalogueTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Obdator.Tests
 {
     /// <summary>
-    /// J16: the installer's database check, run where no SQL Server instance exists.
+    /// The installer's database check, run where no SQL Server instance exists.
     /// </summary>
     public class CustomActionsTests
     {

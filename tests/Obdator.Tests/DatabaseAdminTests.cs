@@ -5,7 +5,7 @@ using Xunit;
 namespace Obdator.Tests
 {
     /// <summary>
-    /// J15: the connection string follows the installation folder the installer records.
+    /// The connection string follows the installation folder the installer records.
     /// </summary>
     public class DatabaseAdminTests
     {

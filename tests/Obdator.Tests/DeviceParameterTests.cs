@@ -11,7 +11,7 @@ using Xunit;
 namespace Obdator.Tests
 {
     /// <summary>
-    /// J1 to J3: parameter values, unit conversion and the byte round trip.
+    /// Parameter values, unit conversion and the byte round trip.
     /// </summary>
     public class DeviceParameterTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Obdator.Tests
 {
     /// <summary>
-    /// J13: expressions saved in the neutral culture and held in the user's.
+    /// Expressions saved in the neutral culture and held in the user's.
     /// </summary>
     public class LocalizedExpressionConverterTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace Obdator.Tests
 {
     /// <summary>
-    /// J5: component identifiers.
+    /// Component identifiers.
     /// </summary>
     public class ObdatorIdentifierTests
     {

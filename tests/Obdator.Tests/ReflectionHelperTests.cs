@@ -12,7 +12,7 @@ using Xunit;
 namespace Obdator.Tests
 {
     /// <summary>
-    /// J6, J8 and J9: enum titles and values, type and attribute reflection, type names.
+    /// Enum titles and values, type and attribute reflection, type names.
     /// </summary>
     public class ReflectionHelperTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace Obdator.Tests
 {
     /// <summary>
-    /// J12: generic, type, quaternion and queue extensions.
+    /// Generic, type, quaternion and queue extensions.
     /// </summary>
     public class SmallExtensionsTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace Obdator.Tests
 {
     /// <summary>
-    /// J11: numbers written and read in a byte order.
+    /// Numbers written and read in a byte order.
     /// </summary>
     public class TypeConversionTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Obdator.Tests
 {
     /// <summary>
-    /// J14: image files told by their headers and read as blobs.
+    /// Image files told by their headers and read as blobs.
     /// </summary>
     public class UIHelperTests : IDisposable
     {
