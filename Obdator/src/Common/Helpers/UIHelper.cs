@@ -16,8 +16,8 @@ namespace Obdator.Common.Helpers
     public class UIHelper
     {
         private static readonly byte[] png = { 137, 80, 78, 71, 13, 10, 26, 10 };
-        private static readonly byte[] tiffIntel = { 77, 77 };
-        private static readonly byte[] tiffMotorolla = { 73, 73 };
+        private static readonly byte[] tiffMotorola = { 77, 77 };
+        private static readonly byte[] tiffIntel = { 73, 73 };
 
         #region File
 
@@ -102,8 +102,8 @@ namespace Obdator.Common.Helpers
         private static bool IsTiff(byte[] buffer)
         {
             return buffer != null && buffer.Length == 8 &&
-                (tiffIntel.SequenceEqual(buffer.Take(tiffIntel.Length)) ||
-                 tiffMotorolla.SequenceEqual(buffer.Take(tiffMotorolla.Length)));
+                (tiffMotorola.SequenceEqual(buffer.Take(tiffMotorola.Length)) ||
+                 tiffIntel.SequenceEqual(buffer.Take(tiffIntel.Length)));
         }
 
         #endregion File
