@@ -12,12 +12,12 @@ namespace Obdator.Common.Helpers {
 		/// included, and T itself is excluded.
 		/// </summary>
 		private static List<Type> GetAllDerivedTypes<T>(Assembly assembly) {
-			var derivedType = typeof(T);
+			var baseType = typeof(T);
 			return assembly
 				.GetTypes()
 				.Where(t =>
-					t != derivedType &&
-					derivedType.IsAssignableFrom(t)
+					t != baseType &&
+					baseType.IsAssignableFrom(t)
 					).OrderBy(i=>i.FullName).ToList();
 		}
 
@@ -343,9 +343,9 @@ namespace Obdator.Common.Helpers {
 				var members = type.GetMembers();
 				foreach (var member in members) {
 					if (member != null) {
-						var attributes = (AT)member.GetCustomAttributes(typeof(AT), false).FirstOrDefault();
-						if (attributes != null) {
-							lists.Add(attributes);
+						var attribute = (AT)member.GetCustomAttributes(typeof(AT), false).FirstOrDefault();
+						if (attribute != null) {
+							lists.Add(attribute);
 						}
 					}
 				}
@@ -364,8 +364,7 @@ namespace Obdator.Common.Helpers {
 			foreach (var item in dict) {
 				// Each listed property is read from src, so a getter that throws stops the whole
 				// map.
-				var val = item.Key.GetValue(src);
-				result.Add(item.Key, val);
+				result.Add(item.Key, item.Key.GetValue(src));
 			}
 			return result;
 		}
@@ -389,9 +388,9 @@ namespace Obdator.Common.Helpers {
 			var members = type.ReflectedType.GetMembers();
 			foreach (var member in members) {
 				if (member != null) {
-					var attributes = (AT)member.GetCustomAttributes(typeof(AT), false).FirstOrDefault();
-					if (attributes != null) {
-						lists.Add(attributes);
+					var attribute = (AT)member.GetCustomAttributes(typeof(AT), false).FirstOrDefault();
+					if (attribute != null) {
+						lists.Add(attribute);
 					}
 				}
 			}
@@ -406,9 +405,9 @@ namespace Obdator.Common.Helpers {
 			var members = typeof(T).GetMembers();
 			foreach (var member in members) {
 				if (member != null) {
-					var attributes = (AT)member.GetCustomAttributes(typeof(AT), false).FirstOrDefault();
-					if (attributes != null) {
-						lists.Add(attributes);
+					var attribute = (AT)member.GetCustomAttributes(typeof(AT), false).FirstOrDefault();
+					if (attribute != null) {
+						lists.Add(attribute);
 					}
 				}
 			}
@@ -422,9 +421,9 @@ namespace Obdator.Common.Helpers {
 			var members = type.GetMembers();
 			foreach (var member in members) {
 				if (member != null) {
-					var attributes = (AT)member.GetCustomAttributes(typeof(AT), false).FirstOrDefault();
-					if (attributes != null) {
-						lists.Add(attributes);
+					var attribute = (AT)member.GetCustomAttributes(typeof(AT), false).FirstOrDefault();
+					if (attribute != null) {
+						lists.Add(attribute);
 					}
 				}
 			}
@@ -438,9 +437,9 @@ namespace Obdator.Common.Helpers {
 			var members = typeof(T).GetMembers();
 			foreach (var member in members) {
 				if (member != null) {
-					var attributes = (AT)member.GetCustomAttributes(typeof(AT), false).FirstOrDefault();
-					if (attributes != null) {
-						dictionary.Add(member, attributes);
+					var attribute = (AT)member.GetCustomAttributes(typeof(AT), false).FirstOrDefault();
+					if (attribute != null) {
+						dictionary.Add(member, attribute);
 					}
 				}
 			}
@@ -457,8 +456,7 @@ namespace Obdator.Common.Helpers {
 				var props = typeof(T).GetProperties();
 				foreach (var prop in props) {
 					if (prop.GetCustomAttribute<AT>() != null) {
-						var attr = prop.GetCustomAttribute<AT>();
-						dict.Add(prop, attr);
+						dict.Add(prop, prop.GetCustomAttribute<AT>());
 					}
 				}
 				return dict;
@@ -481,8 +479,7 @@ namespace Obdator.Common.Helpers {
 				var props = typeof(T).GetProperties();
 				foreach (var prop in props) {
 					if (prop.GetCustomAttribute<AT>() != null) {
-						var attr = prop.GetCustomAttribute<AT>();
-						dict.Add(prop.Name, attr);
+						dict.Add(prop.Name, prop.GetCustomAttribute<AT>());
 					}
 				}
 				return dict;
@@ -504,38 +501,38 @@ namespace Obdator.Common.Helpers {
 		public static Type ParseType(string type) {
 			System.Text.RegularExpressions.Regex regextuple = new System.Text.RegularExpressions.Regex(@"^System.Tuple[\`\d]*\[[.*,]*.*\]$");
 			System.Text.RegularExpressions.Regex regexarray = new System.Text.RegularExpressions.Regex(@"^[\w\d\.]+[\`\d]*\[\]$");
-			System.Text.RegularExpressions.Regex regextmp = new System.Text.RegularExpressions.Regex(@"[\w\d\.]+[\`\d]*\[.*\]");
+			System.Text.RegularExpressions.Regex regexgeneric = new System.Text.RegularExpressions.Regex(@"[\w\d\.]+[\`\d]*\[.*\]");
 
 			if (regextuple.IsMatch(type)) {
 				// Takes the text between the first '[' and the last ']'. For
 				// "System.Tuple`2[System.Int32,System.String]" that gives
 				// "System.Int32,System.String", split into two parts.
-				var tmpstr = type.Substring(type.IndexOf('[') + 1, type.LastIndexOf(']') - type.IndexOf('[') - 1).Trim();
-				var strs = tmpstr.Split(',');
+				var argstr = type.Substring(type.IndexOf('[') + 1, type.LastIndexOf(']') - type.IndexOf('[') - 1).Trim();
+				var argstrs = argstr.Split(',');
 
-				switch (strs.Length) {
+				switch (argstrs.Length) {
 					case 2:
-						return typeof(Tuple<,>).MakeGenericType(ParseType(strs[0]), ParseType(strs[1]));
+						return typeof(Tuple<,>).MakeGenericType(ParseType(argstrs[0]), ParseType(argstrs[1]));
 
 					case 3:
-						return typeof(Tuple<,,>).MakeGenericType(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]));
+						return typeof(Tuple<,,>).MakeGenericType(ParseType(argstrs[0]), ParseType(argstrs[1]), ParseType(argstrs[2]));
 
 					case 4:
-						return typeof(Tuple<,,,>).MakeGenericType(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3]));
+						return typeof(Tuple<,,,>).MakeGenericType(ParseType(argstrs[0]), ParseType(argstrs[1]), ParseType(argstrs[2]), ParseType(argstrs[3]));
 
 					case 5:
-						return typeof(Tuple<,,,,>).MakeGenericType(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3]), ParseType(strs[4]));
+						return typeof(Tuple<,,,,>).MakeGenericType(ParseType(argstrs[0]), ParseType(argstrs[1]), ParseType(argstrs[2]), ParseType(argstrs[3]), ParseType(argstrs[4]));
 
 					case 6:
-						return typeof(Tuple<,,,,,>).MakeGenericType(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3]), ParseType(strs[4]), ParseType(strs[5]));
+						return typeof(Tuple<,,,,,>).MakeGenericType(ParseType(argstrs[0]), ParseType(argstrs[1]), ParseType(argstrs[2]), ParseType(argstrs[3]), ParseType(argstrs[4]), ParseType(argstrs[5]));
 
 					case 7:
-						return typeof(Tuple<,,,,,,>).MakeGenericType(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3]), ParseType(strs[4]), ParseType(strs[5]), ParseType(strs[6]));
+						return typeof(Tuple<,,,,,,>).MakeGenericType(ParseType(argstrs[0]), ParseType(argstrs[1]), ParseType(argstrs[2]), ParseType(argstrs[3]), ParseType(argstrs[4]), ParseType(argstrs[5]), ParseType(argstrs[6]));
 
 					// Eight or more parts land here and only the first eight are used. Fewer than
 					// two parts also land here and throw IndexOutOfRangeException.
 					default:
-						return typeof(Tuple<,,,,,,,>).MakeGenericType(ParseType(strs[0]), ParseType(strs[1]), ParseType(strs[2]), ParseType(strs[3]), ParseType(strs[4]), ParseType(strs[5]), ParseType(strs[6]), ParseType(strs[7]));
+						return typeof(Tuple<,,,,,,,>).MakeGenericType(ParseType(argstrs[0]), ParseType(argstrs[1]), ParseType(argstrs[2]), ParseType(argstrs[3]), ParseType(argstrs[4]), ParseType(argstrs[5]), ParseType(argstrs[6]), ParseType(argstrs[7]));
 				}
 			}
 
@@ -544,41 +541,39 @@ namespace Obdator.Common.Helpers {
 			if (regexarray.IsMatch(type)) {
 				var itemstr = type.Substring(0, type.LastIndexOf('[')).Trim();
 				Type itemType = ParseType(itemstr);
-				Array array = Array.CreateInstance(itemType, 1);
-				return array.GetType();
+				return Array.CreateInstance(itemType, 1).GetType();
 			}
 
 			// The item type is the text inside the brackets, parsed recursively. The outer name is
 			// matched by substring, so "List" is tested before the others and any name holding
 			// "List" becomes List<T>.
-			if (regextmp.IsMatch(type)) {
+			if (regexgeneric.IsMatch(type)) {
 				var itemstr = type.Substring(type.IndexOf('[') + 1, type.LastIndexOf(']') - type.IndexOf('[') - 1).Trim();
 				var itemType = ParseType(itemstr);
 				var typestr = type.Substring(0, type.IndexOf('['));
-				var enumtype = itemType;
-				// If no collection name matches, enumtype stays the item type itself.
+				var collectiontype = itemType;
+				// If no collection name matches, collectiontype stays the item type itself.
 				// Activator.CreateInstance then needs a public parameterless constructor on that
 				// type.
 				if (typestr.Contains("List")) {
-					enumtype = typeof(List<>).MakeGenericType(new[] { itemType });
+					collectiontype = typeof(List<>).MakeGenericType(new[] { itemType });
 				} else if (typestr.Contains("Stack")) {
-					enumtype = typeof(Stack<>).MakeGenericType(new[] { itemType });
+					collectiontype = typeof(Stack<>).MakeGenericType(new[] { itemType });
 				} else if (typestr.Contains("Queue")) {
-					enumtype = typeof(Queue<>).MakeGenericType(new[] { itemType });
+					collectiontype = typeof(Queue<>).MakeGenericType(new[] { itemType });
 				} else if (typestr.Contains("ObservableCollection")) {
-					enumtype = typeof(System.Collections.ObjectModel.ObservableCollection<>).MakeGenericType(new[] { itemType });
+					collectiontype = typeof(System.Collections.ObjectModel.ObservableCollection<>).MakeGenericType(new[] { itemType });
 				}
-				var o = Activator.CreateInstance(enumtype);
-				return o.GetType();
+				return Activator.CreateInstance(collectiontype).GetType();
 			} else {
-				var tmps = type.Split('.');
+				var segments = type.Split('.');
 				// Names like "Obdator.X.Y", with at least three dot segments, are looked up among
 				// the loaded assemblies whose names start with "Obdator". If none defines the
 				// type, the result is null.
-				if (tmps.Length > 2 && tmps[0] == "Obdator") {
-					foreach (var ass in AppDomain.CurrentDomain.GetAssemblies().Where(i => i.GetName().Name.StartsWith("Obdator"))) {
-						if (ass.GetTypes().Any(i => i.FullName == type)) {
-							return ass.GetTypes().First(i => i.FullName == type);
+				if (segments.Length > 2 && segments[0] == "Obdator") {
+					foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Where(i => i.GetName().Name.StartsWith("Obdator"))) {
+						if (assembly.GetTypes().Any(i => i.FullName == type)) {
+							return assembly.GetTypes().First(i => i.FullName == type);
 						}
 					}
 					return null;
