@@ -60,15 +60,12 @@ namespace Obdator.Core.Extensions
                 return default(T);
             }
 
-            T i;
             using (var memoryStream = new MemoryStream(_byteArray))
             {
                 IFormatter iFormatter = new BinaryFormatter { Binder = new ValueTypeBinder() };
                 // The cast throws InvalidCastException when the stored type is not T.
-                i =(T) iFormatter.Deserialize(memoryStream);
+                return (T)iFormatter.Deserialize(memoryStream);
             }
-
-            return i;
         }
 
         /// <summary>
@@ -84,14 +81,11 @@ namespace Obdator.Core.Extensions
                 return null;
             }
 
-            object i;
             using (var memoryStream = new MemoryStream(_byteArray))
             {
                 IFormatter iFormatter = new BinaryFormatter { Binder = new ValueTypeBinder() };
-                i = iFormatter.Deserialize(memoryStream);
+                return iFormatter.Deserialize(memoryStream);
             }
-
-            return i;
         }
 
         /// <summary>
@@ -101,17 +95,14 @@ namespace Obdator.Core.Extensions
         /// <returns>字节数组</returns>
         public static byte[] BinarySerialize(this object _object)
         {
-            byte[] i;
             using (var memoryStream = new MemoryStream())
             {
                 // Writing has no binder, so only types that ValueTypeBinder accepts can be read
                 // back.
                 IFormatter iFormatter = new BinaryFormatter();
                 iFormatter.Serialize(memoryStream, _object);
-                i = memoryStream.ToArray();
+                return memoryStream.ToArray();
             }
-
-            return i;
         }
     }
 }

@@ -61,7 +61,7 @@ namespace Obdator.Core.Helpers
             {
                 // The result is always object[], not an array of the element type. A null value
                 // throws here.
-                return (value as Array).Cast<object>().Select(i => ConvertToUnitValue(i, valueType.GetElementType(), valueUnit)).ToArray(); ;
+                return (value as Array).Cast<object>().Select(i => ConvertToUnitValue(i, valueType.GetElementType(), valueUnit)).ToArray();
             }
 
             return ConvertToUnitValue(value, valueType, valueUnit);
