@@ -12,14 +12,14 @@ namespace Obdator.Common.Data
         /// </summary>
         public static string GetConnectionString()
         {            
-            var lines = string.Empty;
+            var connectionString = string.Empty;
 
             if (!string.IsNullOrEmpty(RegistryHelper.Path))
             {
-                lines = $"Data Source=.\\IconSuite4;Initial Catalog=CProduction;User ID=IconAccess;Password=YOUR_PASSWORD;Pooling=False;Connect Timeout=60;Encrypt=False;TrustServerCertificate=True";
+                connectionString = "Data Source=.\\IconSuite4;Initial Catalog=CProduction;User ID=IconAccess;Password=YOUR_PASSWORD;Pooling=False;Connect Timeout=60;Encrypt=False;TrustServerCertificate=True";
             }
 
-            return lines;
+            return connectionString;
         }
 
         /// <summary>
@@ -28,11 +28,11 @@ namespace Obdator.Common.Data
         /// </summary>
         public static string GetInternalConnectionString()
         {
-            return $"Data Source=dataserver2.example\\BisData;" +
-                               $"Initial Catalog=IconSystems;" +
-                               $"Integrated Security=True;" +
-                               $"Encrypt=False;" +
-                               $"TrustServerCertificate=True";
+            return "Data Source=dataserver2.example\\BisData;" +
+                               "Initial Catalog=IconSystems;" +
+                               "Integrated Security=True;" +
+                               "Encrypt=False;" +
+                               "TrustServerCertificate=True";
         }
 
         #endregion
