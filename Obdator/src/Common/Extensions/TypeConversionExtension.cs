@@ -18,8 +18,8 @@ namespace Obdator.Common.Extensions
 
             // Array.Reverse acts on the caller's array, not on a copy, so reading the same array
             // twice may not give the same value.
-            if ((BitConverter.IsLittleEndian == true && byteOrder != ByteOrder.BigEndian) ||
-                (!BitConverter.IsLittleEndian == true && byteOrder == ByteOrder.LittleEndian))
+            if ((BitConverter.IsLittleEndian && byteOrder != ByteOrder.BigEndian) ||
+                (!BitConverter.IsLittleEndian && byteOrder == ByteOrder.LittleEndian))
                 Array.Reverse(value);
 
             return BitConverter.ToSingle(value, 0);
@@ -29,8 +29,8 @@ namespace Obdator.Common.Extensions
         {
             if (value.Length != sizeof(Int16)) return 0;
 
-            if ((BitConverter.IsLittleEndian == true && byteOrder != ByteOrder.BigEndian) ||
-                (!BitConverter.IsLittleEndian == true && byteOrder == ByteOrder.LittleEndian))
+            if ((BitConverter.IsLittleEndian && byteOrder != ByteOrder.BigEndian) ||
+                (!BitConverter.IsLittleEndian && byteOrder == ByteOrder.LittleEndian))
                 Array.Reverse(value);
 
             return BitConverter.ToInt16(value, 0);
@@ -42,8 +42,8 @@ namespace Obdator.Common.Extensions
         /// </summary>
         public static int BytesToInt32(this byte[] value, ByteOrder byteOrder)
         {
-            if ((BitConverter.IsLittleEndian == true && byteOrder != ByteOrder.BigEndian) ||
-                (!BitConverter.IsLittleEndian == true && byteOrder == ByteOrder.LittleEndian))
+            if ((BitConverter.IsLittleEndian && byteOrder != ByteOrder.BigEndian) ||
+                (!BitConverter.IsLittleEndian && byteOrder == ByteOrder.LittleEndian))
                 Array.Reverse(value);
 
             return BitConverter.ToInt32(value, 0);
@@ -53,8 +53,8 @@ namespace Obdator.Common.Extensions
         {
             if (value.Length != sizeof(UInt16)) return 0;
 
-            if ((BitConverter.IsLittleEndian == true && byteOrder != ByteOrder.BigEndian) ||
-                (!BitConverter.IsLittleEndian == true && byteOrder == ByteOrder.LittleEndian))
+            if ((BitConverter.IsLittleEndian && byteOrder != ByteOrder.BigEndian) ||
+                (!BitConverter.IsLittleEndian && byteOrder == ByteOrder.LittleEndian))
                 Array.Reverse(value);
 
             return BitConverter.ToUInt16(value, 0);
@@ -64,8 +64,8 @@ namespace Obdator.Common.Extensions
         {
             if (value.Length != sizeof(UInt32)) return 0;
 
-            if ((BitConverter.IsLittleEndian == true && byteOrder != ByteOrder.BigEndian) ||
-                (!BitConverter.IsLittleEndian == true && byteOrder == ByteOrder.LittleEndian))
+            if ((BitConverter.IsLittleEndian && byteOrder != ByteOrder.BigEndian) ||
+                (!BitConverter.IsLittleEndian && byteOrder == ByteOrder.LittleEndian))
                 Array.Reverse(value);
 
             return BitConverter.ToUInt32(value, 0);
@@ -75,8 +75,8 @@ namespace Obdator.Common.Extensions
         {
             var bytes = BitConverter.GetBytes(value);
 
-            if ((BitConverter.IsLittleEndian == true && byteOrder != ByteOrder.BigEndian) ||
-                (!BitConverter.IsLittleEndian == true && byteOrder == ByteOrder.LittleEndian))
+            if ((BitConverter.IsLittleEndian && byteOrder != ByteOrder.BigEndian) ||
+                (!BitConverter.IsLittleEndian && byteOrder == ByteOrder.LittleEndian))
                 Array.Reverse(bytes);
 
             return bytes;
@@ -102,8 +102,8 @@ namespace Obdator.Common.Extensions
         {
             var bytes = BitConverter.GetBytes(value);
 
-            if ((BitConverter.IsLittleEndian == true && byteOrder != ByteOrder.BigEndian) ||
-                (!BitConverter.IsLittleEndian == true && byteOrder == ByteOrder.LittleEndian))
+            if ((BitConverter.IsLittleEndian && byteOrder != ByteOrder.BigEndian) ||
+                (!BitConverter.IsLittleEndian && byteOrder == ByteOrder.LittleEndian))
                 Array.Reverse(bytes);
 
             return bytes;
@@ -112,8 +112,8 @@ namespace Obdator.Common.Extensions
         public static int Int24ToInt32(this byte[] int24, ByteOrder byteOrder)
         {
 
-            if ((BitConverter.IsLittleEndian == true && byteOrder != ByteOrder.BigEndian) ||
-                (!BitConverter.IsLittleEndian == true && byteOrder == ByteOrder.LittleEndian))
+            if ((BitConverter.IsLittleEndian && byteOrder != ByteOrder.BigEndian) ||
+                (!BitConverter.IsLittleEndian && byteOrder == ByteOrder.LittleEndian))
                 Array.Reverse(int24);
 
             // Puts the three bytes into the top 24 bits and then shifts right by 8. Because the
@@ -129,8 +129,8 @@ namespace Obdator.Common.Extensions
         {
             var bytes = BitConverter.GetBytes(value);
 
-            if ((BitConverter.IsLittleEndian == true && byteOrder != ByteOrder.BigEndian) ||
-                (!BitConverter.IsLittleEndian == true && byteOrder == ByteOrder.LittleEndian))
+            if ((BitConverter.IsLittleEndian && byteOrder != ByteOrder.BigEndian) ||
+                (!BitConverter.IsLittleEndian && byteOrder == ByteOrder.LittleEndian))
                 Array.Reverse(bytes);
 
             return bytes;
@@ -158,8 +158,8 @@ namespace Obdator.Common.Extensions
             }
 
 
-            if ((BitConverter.IsLittleEndian == true && byteOrder != ByteOrder.BigEndian) ||
-                (!BitConverter.IsLittleEndian == true && byteOrder == ByteOrder.LittleEndian))
+            if ((BitConverter.IsLittleEndian && byteOrder != ByteOrder.BigEndian) ||
+                (!BitConverter.IsLittleEndian && byteOrder == ByteOrder.LittleEndian))
                 Array.Reverse(int24);
 
             return int24;
@@ -191,8 +191,8 @@ namespace Obdator.Common.Extensions
         {
             var bytes = BitConverter.GetBytes(value);
 
-            if ((BitConverter.IsLittleEndian == true && byteOrder != ByteOrder.BigEndian) ||
-                (!BitConverter.IsLittleEndian == true && byteOrder == ByteOrder.LittleEndian))
+            if ((BitConverter.IsLittleEndian && byteOrder != ByteOrder.BigEndian) ||
+                (!BitConverter.IsLittleEndian && byteOrder == ByteOrder.LittleEndian))
                 Array.Reverse(bytes);
 
             return bytes;
@@ -202,8 +202,8 @@ namespace Obdator.Common.Extensions
         {
             var bytes = BitConverter.GetBytes(value);
 
-            if ((BitConverter.IsLittleEndian == true && byteOrder != ByteOrder.BigEndian) ||
-                (!BitConverter.IsLittleEndian == true && byteOrder == ByteOrder.LittleEndian))
+            if ((BitConverter.IsLittleEndian && byteOrder != ByteOrder.BigEndian) ||
+                (!BitConverter.IsLittleEndian && byteOrder == ByteOrder.LittleEndian))
                 Array.Reverse(bytes);
 
             return bytes;
