@@ -67,9 +67,9 @@ namespace Obdator.Common.Extensions
         {
             // The smaller ratio keeps the aspect ratio and fits inside both bounds. Example:
             // 400x200 into 100x100 gives 0.25, producing 100x50.
-            var sca = System.Math.Min((double)width / image.PixelWidth, (double)height / image.PixelHeight);
+            var scale = System.Math.Min((double)width / image.PixelWidth, (double)height / image.PixelHeight);
 
-            var transformedBitmap = new TransformedBitmap(image, new ScaleTransform(sca, sca));
+            var transformedBitmap = new TransformedBitmap(image, new ScaleTransform(scale, scale));
 
             var pngBitmapEncoder = new PngBitmapEncoder();
 

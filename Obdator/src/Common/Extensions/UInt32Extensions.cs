@@ -29,7 +29,7 @@ namespace Obdator.Common.Extensions
                 throw new ArgumentOutOfRangeException("pos", "Index must be in the range of 0-31.");
             }
             // The 1u shift keeps bit 31 unsigned.
-            return (uint)(value | (1u << position));
+            return value | (1u << position);
         }
 
         /// <summary>

@@ -35,8 +35,7 @@ namespace Obdator.Common.Helpers
         {
             string serializedValue = ExpressionLocalizationHelper.ChangeCulture(value as string, _userCulture, _dataCulture);
 
-            JToken t = JToken.FromObject(serializedValue);
-            t.WriteTo(writer);
+            JToken.FromObject(serializedValue).WriteTo(writer);
         }
     }
 }
