@@ -77,7 +77,7 @@ namespace Obdator.Common.DataStructure
 
         public bool Equals(ObdatorIdentifier other)
         {
-            return this?.Id == other?.Id && this?.Role == other?.Role;
+            return Id == other?.Id && Role == other?.Role;
         }
 
         /// <summary>
